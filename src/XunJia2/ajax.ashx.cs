@@ -4,8 +4,6 @@ using System.Text;
 
 using SelraVan.Common;
 using SelraVan.DBUtility;
-using SelraVan.Web.UI;
-using SelraVan.Model;
 using SelraVan.Web.Plugin.XunJia2.BLL;
 using SelraVan.Web.Plugin.XunJia2.Model;
 

@@ -1,0 +1,1 @@
+<%@ WebHandler Class="SelraVan.Web.Plugin.XunJia2.ajax" %>
