@@ -1,6 +1,5 @@
 using System;
 using System.Web;
-using System.Text;
 
 using SelraVan.Common;
 using SelraVan.DBUtility;
@@ -30,7 +29,6 @@ namespace SelraVan.Web.Plugin.XunJia2
 
         private void xunjia_add(HttpContext context)
         {
-            StringBuilder stringBuilder = new StringBuilder();
             BLL.xunjia XunJiaBll = new BLL.xunjia();
             Model.xunjia model = new Model.xunjia();
 
